@@ -12,7 +12,7 @@ using System.Reflection;
 /// four. Adding or removing a metadata entry means switching to the helper with the matching
 /// letter.
 /// </summary>
-internal static class ExportsDefinitions0 {
+internal static partial class ExportsDefinitions0 {
     /// <summary>
     /// Batch rule factory export. SupportedDefinitionTypes is one comma-separated string naming two
     /// definition types, so this rule factory is offered for both test and channel specifications.

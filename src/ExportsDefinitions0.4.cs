@@ -11,7 +11,7 @@ using System.Reflection;
 /// the exports and returns them as a fixed array. Every contract name, metadata key and value must
 /// match the attributes on the exporting member exactly, or imports will no longer find it.
 /// </summary>
-internal static class ExportsDefinitions0 {
+internal static partial class ExportsDefinitions0 {
 	internal static IEnumerable<ExportDefinition> lx(ComposablePartDefinition @as) {
 		// This is a plain contract export whose metadata holds only the type identity. The
 		// accessor number must stay in step with the exporting member's token in the built

@@ -3,7 +3,7 @@
 /// exports, and any metadata key a consumer filters on must match its reader character for
 /// character, including "MembertType" as spelled here.
 /// </summary>
-static class ExportsDefinitions0
+static partial class ExportsDefinitions0
 {
 /// <summary>
 /// The feature-toggle metadata is a set of parallel arrays. Index i of FeatureCategory,

@@ -1350,4 +1350,341 @@ internal static partial class ExportsDefinitions0
 			})
 		};
 	}
+
+	/// <summary>
+	/// Processing element model type that also exports IControllerCreator, with the same accessor for
+	/// that contract as the other model types.
+	/// </summary>
+	internal static IEnumerable<ExportDefinition> ph(ComposablePartDefinition _)
+	{
+		return new ExportDefinition[2]
+		{
+			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			{
+				{
+					"ContractName",
+					"NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"
+				},
+				{
+					"Metadata",
+					new Dictionary<string, object>(2)
+					{
+						{
+							"ExportTypeIdentity",
+							"NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"
+						}
+					}
+				},
+				{
+					"Accessors",
+					33555440
+				}
+			}),
+			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			{
+				{
+					"ContractName",
+					"NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"
+				},
+				{
+					"Metadata",
+					new Dictionary<string, object>(2)
+					{
+						{
+							"ExportTypeIdentity",
+							"NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"
+						}
+					}
+				},
+				{
+					"Accessors",
+					33555040
+				}
+			})
+		};
+	}
+
+	/// <summary>
+	/// Parser for the add-on model's "PeAddonInputInfo" element, read by AddonInputInfo.Create.
+	/// </summary>
+	internal static IEnumerable<ExportDefinition> pi(ComposablePartDefinition _)
+	{
+		return new ExportDefinition[1]
+		{
+			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			{
+				{
+					"ContractName",
+					"NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod"
+				},
+				{
+					"Metadata",
+					new Dictionary<string, object>(4)
+					{
+						{
+							"XmlLocalName",
+							new string[1]
+							{
+								"PeAddonInputInfo"
+							}
+						},
+						{
+							"XmlNamespace",
+							new string[1]
+							{
+								"http://www.ni.com/Lumberjack.Core"
+							}
+						},
+						{
+							"ExportTypeIdentity",
+							"System.Object(NationalInstruments.SourceModel.IElementCreateInfo)"
+						}
+					}
+				},
+				{
+					"MembertType",
+					MemberTypes.Method
+				},
+				{
+					"Accessors",
+					100663831
+				}
+			})
+		};
+	}
+
+	/// <summary>
+	/// Parser for the add-on model's "PeAddonOutputInfo" element, read by AddonOutputInfo.Create.
+	/// </summary>
+	internal static IEnumerable<ExportDefinition> pj(ComposablePartDefinition _)
+	{
+		return new ExportDefinition[1]
+		{
+			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			{
+				{
+					"ContractName",
+					"NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod"
+				},
+				{
+					"Metadata",
+					new Dictionary<string, object>(4)
+					{
+						{
+							"XmlLocalName",
+							new string[1]
+							{
+								"PeAddonOutputInfo"
+							}
+						},
+						{
+							"XmlNamespace",
+							new string[1]
+							{
+								"http://www.ni.com/Lumberjack.Core"
+							}
+						},
+						{
+							"ExportTypeIdentity",
+							"System.Object(NationalInstruments.SourceModel.IElementCreateInfo)"
+						}
+					}
+				},
+				{
+					"MembertType",
+					MemberTypes.Method
+				},
+				{
+					"Accessors",
+					100663834
+				}
+			})
+		};
+	}
+
+	/// <summary>
+	/// Parser for the add-on model's "AddonModel" element, read by AddonPeModel.Create. Its name has
+	/// no Pe prefix.
+	/// </summary>
+	internal static IEnumerable<ExportDefinition> pk(ComposablePartDefinition _)
+	{
+		return new ExportDefinition[1]
+		{
+			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			{
+				{
+					"ContractName",
+					"NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod"
+				},
+				{
+					"Metadata",
+					new Dictionary<string, object>(4)
+					{
+						{
+							"XmlLocalName",
+							new string[1]
+							{
+								"AddonModel"
+							}
+						},
+						{
+							"XmlNamespace",
+							new string[1]
+							{
+								"http://www.ni.com/Lumberjack.Core"
+							}
+						},
+						{
+							"ExportTypeIdentity",
+							"System.Object(NationalInstruments.SourceModel.IElementCreateInfo)"
+						}
+					}
+				},
+				{
+					"MembertType",
+					MemberTypes.Method
+				},
+				{
+					"Accessors",
+					100663837
+				}
+			})
+		};
+	}
+
+	/// <summary>
+	/// Processing element model type that exports three contracts: the model type, IControllerCreator
+	/// and IProvideAdditionalPluginPaths.
+	/// </summary>
+	internal static IEnumerable<ExportDefinition> pl(ComposablePartDefinition _)
+	{
+		return new ExportDefinition[3]
+		{
+			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			{
+				{
+					"ContractName",
+					"NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"
+				},
+				{
+					"Metadata",
+					new Dictionary<string, object>(2)
+					{
+						{
+							"ExportTypeIdentity",
+							"NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"
+						}
+					}
+				},
+				{
+					"Accessors",
+					33555448
+				}
+			}),
+			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			{
+				{
+					"ContractName",
+					"NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"
+				},
+				{
+					"Metadata",
+					new Dictionary<string, object>(2)
+					{
+						{
+							"ExportTypeIdentity",
+							"NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"
+						}
+					}
+				},
+				{
+					"Accessors",
+					33555040
+				}
+			}),
+			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			{
+				{
+					"ContractName",
+					"NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProvideAdditionalPluginPaths"
+				},
+				{
+					"Metadata",
+					new Dictionary<string, object>(2)
+					{
+						{
+							"ExportTypeIdentity",
+							"NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProvideAdditionalPluginPaths"
+						}
+					}
+				},
+				{
+					"Accessors",
+					33555448
+				}
+			})
+		};
+	}
+
+	/// <summary>
+	/// Group style provider factory, told apart from the others only by its Accessors value.
+	/// </summary>
+	internal static IEnumerable<ExportDefinition> pm(ComposablePartDefinition _)
+	{
+		return new ExportDefinition[1]
+		{
+			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			{
+				{
+					"ContractName",
+					"NationalInstruments.IOTable.IGroupStyleProviderFactory"
+				},
+				{
+					"Metadata",
+					new Dictionary<string, object>(2)
+					{
+						{
+							"ExportTypeIdentity",
+							"NationalInstruments.IOTable.IGroupStyleProviderFactory"
+						}
+					}
+				},
+				{
+					"Accessors",
+					33555453
+				}
+			})
+		};
+	}
+
+	/// <summary>
+	/// Batch rule factory. The cache does not record its SupportedDefinitionTypes.
+	/// </summary>
+	internal static IEnumerable<ExportDefinition> pn(ComposablePartDefinition _)
+	{
+		return new ExportDefinition[1]
+		{
+			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			{
+				{
+					"ContractName",
+					"NationalInstruments.SourceModel.BatchRuleFactory"
+				},
+				{
+					"Metadata",
+					new Dictionary<string, object>(2)
+					{
+						{
+							"ExportTypeIdentity",
+							"NationalInstruments.SourceModel.BatchRuleFactory"
+						}
+					}
+				},
+				{
+					"Accessors",
+					33555458
+				}
+			})
+		};
+	}
 }

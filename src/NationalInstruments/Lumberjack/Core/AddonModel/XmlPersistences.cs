@@ -21,7 +21,7 @@ namespace NationalInstruments.Lumberjack.Core.AddonModel
     // AddonInput XML element Name 
     [PersistenceCompositionStatement("NationalInstruments.Lumberjack.Core.AddonModel.AddonInput", "1.0.0", new string[] { "Data" })]
     [Export("Persistence", typeof(CompositionStatement))]
-    internal partial class AddonInputPersistence { }
+    internal partial class AddonInputPersistence : CompositionStatement { }
 
     /// <summary>
     /// D-H-addon input data element
@@ -63,7 +63,7 @@ namespace NationalInstruments.Lumberjack.Core.AddonModel
     // AddonOutput XML element Name 
     [PersistenceCompositionStatement("NationalInstruments.Lumberjack.Core.AddonModel.AddonOutput", "1.0.0", new string[] { "Data" })]
     [Export("Persistence", typeof(CompositionStatement))]
-    internal partial class AddonOutputPersistence { }
+    internal partial class AddonOutputPersistence : CompositionStatement { }
 
     /// <summary>
     /// Addon output data element with result name defined
@@ -102,7 +102,7 @@ namespace NationalInstruments.Lumberjack.Core.AddonModel
     // AddonModel XML element Name 
     [PersistenceCompositionStatement("NationalInstruments.Lumberjack.Core.AddonModel.AddonPeModel", "1.0.0", new string[] { "Data" })]
     [Export("Persistence", typeof(CompositionStatement))]
-    internal partial class AddonModelPersistence { }
+    internal partial class AddonModelPersistence : CompositionStatement { }
 
     /// <summary>
     /// Its element name, AddonModel, has no Pe prefix, unlike the input and output names. Files

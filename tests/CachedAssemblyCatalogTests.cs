@@ -1,0 +1,50 @@
+namespace PartCatalog.Tests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel.Composition;
+    using System.ComponentModel.Composition.Hosting;
+    using System.ComponentModel.Composition.Primitives;
+    using System.Linq;
+    using Xunit;
+
+    public class CachedAssemblyCatalogTests
+    {
+        private static List<Tuple<ComposablePartDefinition, ExportDefinition>> Exports(string contractName)
+        {
+            ImportDefinition import = new ImportDefinition(export => export.ContractName == contractName, contractName, ImportCardinality.ZeroOrMore, false, false);
+            return new CachedAssemblyCatalog().GetExports(import).ToList();
+        }
+
+        [Fact]
+        public void EveryIndexedPartExportsItsContract()
+        {
+            foreach (KeyValuePair<string, IEnumerable<IntPtr>> contract in CachingStub0.GetCatalogIndex())
+            {
+                int parts = Exports(contract.Key).Select(pair => pair.Item1).Distinct().Count();
+                Assert.True(contract.Value.Count() == parts, contract.Key);
+            }
+        }
+
+        [Fact]
+        public void DocumentTypesCarryTheirFileExtensions()
+        {
+            IEnumerable<object> extensions = Exports("NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey").Select(pair => pair.Item2.Metadata["FileExtension"]);
+            Assert.Equal(new object[] { ".flxcfg", ".flxio", ".flxscr", ".flxtest" }, extensions.OrderBy(extension => extension));
+        }
+
+        [Fact]
+        public void PartMetadataReachesTheDefinitionAndUnknownContractsGiveNothing()
+        {
+            ComposablePartDefinition screen = Assert.Single(Exports("NationalInstruments.Lumberjack.Core.Screen.ScreenDocument")).Item1;
+            Assert.Equal(CreationPolicy.NonShared, screen.Metadata[CompositionConstants.PartCreationPolicyMetadataName]);
+            Assert.Empty(Exports("No.Such.Contract"));
+        }
+
+        [Fact]
+        public void CatalogMetadataNamesTheLoadingCatalog()
+        {
+            Assert.Equal(typeof(CachedAssemblyCatalog), CachingStub0.GetCatalogMetadata()["System.ComponentModel.Composition.Caching.CatalogType"]);
+        }
+    }
+}
