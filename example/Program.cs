@@ -68,9 +68,14 @@ namespace Example
             return 0;
         }
 
+        private static CompositionContainer Container()
+        {
+            return new CompositionContainer(new AssemblyCatalog(typeof(AddonPeModel).Assembly));
+        }
+
         private static int Parse(string file)
         {
-            using (CompositionContainer container = new CompositionContainer(new AssemblyCatalog(typeof(AddonPeModel).Assembly)))
+            using (CompositionContainer container = Container())
             {
                 List<Lazy<XmlParserFactoryMethod, IDictionary<string, object>>> factories = container.GetExports<XmlParserFactoryMethod, IDictionary<string, object>>().ToList();
                 foreach (XElement element in XDocument.Load(file).Descendants())
@@ -91,7 +96,7 @@ namespace Example
 
         private static int PrintStatements()
         {
-            using (CompositionContainer container = new CompositionContainer(new AssemblyCatalog(typeof(AddonPeModel).Assembly)))
+            using (CompositionContainer container = Container())
             {
                 foreach (CompositionStatement statement in container.GetExportedValues<CompositionStatement>("Persistence"))
                 {

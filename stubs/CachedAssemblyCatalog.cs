@@ -12,6 +12,8 @@ namespace System.ComponentModel.Composition.Hosting
     /// </summary>
     public class CachedAssemblyCatalog : ComposablePartCatalog
     {
+        private readonly IDictionary<string, IEnumerable<IntPtr>> index = CachingStub0.GetCatalogIndex();
+
         /// <summary>
         /// Hands CachingStub0 the factories that build parts and exports from its records. No
         /// import records exist, so no import factory is set.
@@ -29,7 +31,7 @@ namespace System.ComponentModel.Composition.Hosting
         public override unsafe IEnumerable<Tuple<ComposablePartDefinition, ExportDefinition>> GetExports(ImportDefinition definition)
         {
             List<Tuple<ComposablePartDefinition, ExportDefinition>> exports = new List<Tuple<ComposablePartDefinition, ExportDefinition>>();
-            if (CachingStub0.GetCatalogIndex().TryGetValue(definition.ContractName, out IEnumerable<IntPtr> addresses))
+            if (index.TryGetValue(definition.ContractName, out IEnumerable<IntPtr> addresses))
             {
                 foreach (IntPtr address in addresses)
                 {

@@ -57,9 +57,7 @@ namespace PartCatalog.Tests
         [Fact]
         public void CachedParsersMatchTheFactoriesAttributes()
         {
-            string contractName = "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod";
-            ImportDefinition import = new ImportDefinition(export => export.ContractName == contractName, contractName, ImportCardinality.ZeroOrMore, false, false);
-            List<ExportDefinition> cached = new CachedAssemblyCatalog().GetExports(import).Select(pair => pair.Item2).ToList();
+            List<ExportDefinition> cached = CachedAssemblyCatalogTests.Exports("NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod").Select(pair => pair.Item2).ToList();
             IEnumerable<ExportDefinition> attributed = new AssemblyCatalog(typeof(AddonPeModel).Assembly).Parts.SelectMany(part => part.ExportDefinitions).Where(export => export.Metadata.ContainsKey("XmlLocalName"));
             Assert.Equal(3, attributed.Count());
             foreach (ExportDefinition export in attributed)

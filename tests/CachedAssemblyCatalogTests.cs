@@ -10,7 +10,7 @@ namespace PartCatalog.Tests
 
     public class CachedAssemblyCatalogTests
     {
-        private static List<Tuple<ComposablePartDefinition, ExportDefinition>> Exports(string contractName)
+        internal static List<Tuple<ComposablePartDefinition, ExportDefinition>> Exports(string contractName)
         {
             ImportDefinition import = new ImportDefinition(export => export.ContractName == contractName, contractName, ImportCardinality.ZeroOrMore, false, false);
             return new CachedAssemblyCatalog().GetExports(import).ToList();
