@@ -27,10 +27,12 @@ namespace PartCatalog.Tests
         }
 
         [Fact]
-        public void DocumentTypesCarryTheirFileExtensions()
+        public void DocumentTypesCarryTheirFileExtensionsAndFindTheirDefinitionFactories()
         {
-            IEnumerable<object> extensions = Exports("NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey").Select(pair => pair.Item2.Metadata["FileExtension"]);
-            Assert.Equal(new object[] { ".flxcfg", ".flxio", ".flxscr", ".flxtest" }, extensions.OrderBy(extension => extension));
+            List<ExportDefinition> documentTypes = Exports("NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey").Select(pair => pair.Item2).ToList();
+            Assert.Equal(new object[] { ".flxcfg", ".flxio", ".flxscr", ".flxtest" }, documentTypes.Select(export => export.Metadata["FileExtension"]).OrderBy(extension => extension));
+            List<object> factoryDefinitionTypes = Exports("ExportDefinitionFactory").Select(pair => pair.Item2.Metadata["ModelDefinitionType"]).ToList();
+            Assert.All(documentTypes, export => Assert.Contains(export.Metadata["ModelDefinitionType"], factoryDefinitionTypes));
         }
 
         [Fact]
