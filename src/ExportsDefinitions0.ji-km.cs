@@ -29,61 +29,61 @@ internal static partial class ExportsDefinitions0
     // Dictionary.Add throws ArgumentException on a duplicate key, so each key may appear only
     // once.
     Dictionary<string, object> dictionary = metadata = new Dictionary<string, object>(33);
-    dictionary.Add("Name", (object) "Testspezifikation");
-    dictionary.Add("MenuName", (object) "Testspezifikation");
-    dictionary.Add("ModelDefinitionType", (object) "NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition");
+    dictionary.Add("Name", "Testspezifikation");
+    dictionary.Add("MenuName", "Testspezifikation");
+    dictionary.Add("ModelDefinitionType", "NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition");
     // This must stay a boxed double. If it were written as a float or decimal literal, the box
     // would hold a different type, and a reader that unboxes it as double would throw
     // InvalidCastException.
-    dictionary.Add("RelativeImportance", (object) 0.4);
-    dictionary.Add("FileAssociationIcon", (object) "");
-    dictionary.Add("FileExtension", (object) ".flxtest");
-    dictionary.Add("FileExtensionName", (object) "");
+    dictionary.Add("RelativeImportance", 0.4);
+    dictionary.Add("FileAssociationIcon", "");
+    dictionary.Add("FileExtension", ".flxtest");
+    dictionary.Add("FileExtensionName", "");
     // The value is only a braced index and contains no literal text. If it is ever passed through
     // string.Format, any literal braces added to it would have to be doubled.
-    dictionary.Add("FileDescription", (object) "{1}");
-    dictionary.Add("DefaultFileName", (object) "Testspezifikation");
-    dictionary.Add("Zipped", (object) false);
-    dictionary.Add("RegistersFileExtension", (object) true);
-    dictionary.Add("RegisterAsDefaultEditor", (object) true);
+    dictionary.Add("FileDescription", "{1}");
+    dictionary.Add("DefaultFileName", "Testspezifikation");
+    dictionary.Add("Zipped", false);
+    dictionary.Add("RegistersFileExtension", true);
+    dictionary.Add("RegisterAsDefaultEditor", true);
     // The {0} is a composite-format slot, so the same brace rule applies to this string.
-    dictionary.Add("CommandLineArguments", (object) "openDocument {0}");
-    dictionary.Add("AutoCreatesProject", (object) false);
-    dictionary.Add("CanEditInProject", (object) true);
+    dictionary.Add("CommandLineArguments", "openDocument {0}");
+    dictionary.Add("AutoCreatesProject", false);
+    dictionary.Add("CanEditInProject", true);
     // default(CodeReadiness) is the enum's zero value, whatever member that is. If the enum is
     // renumbered, the meaning of this entry changes without any edit here.
-    dictionary.Add("CanEditInProjectAtReadiness", (object) default(CodeReadiness));
+    dictionary.Add("CanEditInProjectAtReadiness", default(CodeReadiness));
     // The value is an XML fragment stored as a string. It is declared utf-16 and carries a pack
     // URI plus the embedded image data in CDATA. It must stay well-formed XML, and the CDATA
     // content must not be changed by hand.
-    dictionary.Add("SmallImage", (object) "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.FlexLogger.Core;component/Resources/TestSpecTab.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAAE0SURBVDhPjZLNTcNAEIWdiAJcAlQAdEA6IBVgjlxAiAJQCkBJuHAkHYQOoAPTQZIO0gF832Ynchxs8aSn3fXMm18P7u6ffop+jN5eX77y/QjDfP6FdT570RVgAS/hNr0AlVawhmX+lBAtmO00fdmJH+EnvIC38BmGXRh4QmuzCDCCOpxrgCEW2kQEGcOr/J5HC0v4DdviBIcIDWQ1WzPn+0NzC5ZlKwdi0LkFtKvmEB1OW9wLAp9Zgf30wZY6cQJ1GBPtI31pgQQe9n8DKx/AeTnM2hYUakxAEE5NTKGrdcWKDegWSluw7xoaaJ4Nrss9L7DHkEMoDJgSDXEKgyLbcSbep4ivOQ+A//7vFIN87oHonWMDZzrnCiKJma047tVRgDZyAAWdQ/wPbK05XKtYFUVR/gKpGGt2o9H+RwAAAABJRU5ErkJggg==]]></CachedImage>");
-    dictionary.Add("LargeImage", (object) "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.FlexLogger.Core;component/Resources/TestSpecTab_32.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAACAAAAAgCAYAAABzenr0AAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAAKGSURBVFhH1ZbRcRQxDIYvqSAlJB1AB5cKQgncIy8MDAVkKCCTDC88JqkAUkGOCkIHuRLoAP5PsTxax941uwcM/4zGXturX5Yl2Qdv3n74uVqAz58uDlJ3Fg5T+8/w3xnwQ/JScmNfe8DvGAD5qc78u2Sj/s5GG1BsvZZ8SZ9N9BqQyflAuZpj+iUS8aO615Jv6h/ZRAM9WVAjR7nBsyCNn0uqhglbya3WD44vegCCUwmEjlFyh8bfqWG8RQ7WkmutfZDkdW4A1kFkrQTiLnKgNVdqTiRlcDJG0KLT515IshFuANa9opMI+aGL3KG1OwnBGQ05R4dkm+YwBp3EhQVoGQMbLRzsYopc66uVMO0QAyDO0DjkBCntphaE2YgpctAyYAxB77aWhgQKqTRJvgBfU7tu1QGI/xQ5XiPACfiuOjCKOUcQ0fLAXwMeIAXngpy+fOrOQzSAfI1VcBLp3/unLwPnOrUhLrFBJUQBwm6WgPSNFa8GihDFKNeGGAOjt9YE2JWn1nuJVdACVmGTl1lr1zkGWDoIZ6mdA1x6ryM5SgR4IhqRyVmjPh7Pd8EtHYHi8+wYNEZhymc2Av6tGVEjzzyHmuDM3FrIarHw2GlIzYgmOfDHBIofJB4HGHUnQQlzsSoy91FKd/qvzAJH3jUfLXJgQYgyNX5VAu4Brkt+Kksyc3iER8hi5CzACImniAdmDRhLyvEIqWGwe5D6ZWAaJuu4dorbOB6IcX3O88oRlK437+nb8r52FLEOtMBDkx2fRPIKmCvJOS6yyw155olFN1nwAE8uFBsCecSN1kRP4NXjHg/0YC2lRtggB9kTAu9PS+l9ecDRcxkN1uzLA44pchDWrFa/AI9kP9mLlVcUAAAAAElFTkSuQmCC]]></CachedImage>");
-    dictionary.Add("CreateNewSmallImage", (object) "");
+    dictionary.Add("SmallImage", "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.FlexLogger.Core;component/Resources/TestSpecTab.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAAE0SURBVDhPjZLNTcNAEIWdiAJcAlQAdEA6IBVgjlxAiAJQCkBJuHAkHYQOoAPTQZIO0gF832Ynchxs8aSn3fXMm18P7u6ffop+jN5eX77y/QjDfP6FdT570RVgAS/hNr0AlVawhmX+lBAtmO00fdmJH+EnvIC38BmGXRh4QmuzCDCCOpxrgCEW2kQEGcOr/J5HC0v4DdviBIcIDWQ1WzPn+0NzC5ZlKwdi0LkFtKvmEB1OW9wLAp9Zgf30wZY6cQJ1GBPtI31pgQQe9n8DKx/AeTnM2hYUakxAEE5NTKGrdcWKDegWSluw7xoaaJ4Nrss9L7DHkEMoDJgSDXEKgyLbcSbep4ivOQ+A//7vFIN87oHonWMDZzrnCiKJma047tVRgDZyAAWdQ/wPbK05XKtYFUVR/gKpGGt2o9H+RwAAAABJRU5ErkJggg==]]></CachedImage>");
+    dictionary.Add("LargeImage", "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.FlexLogger.Core;component/Resources/TestSpecTab_32.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAACAAAAAgCAYAAABzenr0AAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAAKGSURBVFhH1ZbRcRQxDIYvqSAlJB1AB5cKQgncIy8MDAVkKCCTDC88JqkAUkGOCkIHuRLoAP5PsTxax941uwcM/4zGXturX5Yl2Qdv3n74uVqAz58uDlJ3Fg5T+8/w3xnwQ/JScmNfe8DvGAD5qc78u2Sj/s5GG1BsvZZ8SZ9N9BqQyflAuZpj+iUS8aO615Jv6h/ZRAM9WVAjR7nBsyCNn0uqhglbya3WD44vegCCUwmEjlFyh8bfqWG8RQ7WkmutfZDkdW4A1kFkrQTiLnKgNVdqTiRlcDJG0KLT515IshFuANa9opMI+aGL3KG1OwnBGQ05R4dkm+YwBp3EhQVoGQMbLRzsYopc66uVMO0QAyDO0DjkBCntphaE2YgpctAyYAxB77aWhgQKqTRJvgBfU7tu1QGI/xQ5XiPACfiuOjCKOUcQ0fLAXwMeIAXngpy+fOrOQzSAfI1VcBLp3/unLwPnOrUhLrFBJUQBwm6WgPSNFa8GihDFKNeGGAOjt9YE2JWn1nuJVdACVmGTl1lr1zkGWDoIZ6mdA1x6ryM5SgR4IhqRyVmjPh7Pd8EtHYHi8+wYNEZhymc2Av6tGVEjzzyHmuDM3FrIarHw2GlIzYgmOfDHBIofJB4HGHUnQQlzsSoy91FKd/qvzAJH3jUfLXJgQYgyNX5VAu4Brkt+Kksyc3iER8hi5CzACImniAdmDRhLyvEIqWGwe5D6ZWAaJuu4dorbOB6IcX3O88oRlK437+nb8r52FLEOtMBDkx2fRPIKmCvJOS6yyw155olFN1nwAE8uFBsCecSN1kRP4NXjHg/0YC2lRtggB9kTAu9PS+l9ecDRcxkN1uzLA44pchDWrFa/AI9kP9mLlVcUAAAAAElFTkSuQmCC]]></CachedImage>");
+    dictionary.Add("CreateNewSmallImage", "");
     // These keys are stored with a null value rather than left out. A lookup therefore finds the
     // key, and the reader receives null instead of a missing-key failure. The same holds for the
     // other null entries below.
-    dictionary.Add("CreateNewSmallImageResourcePath", (object) null);
-    dictionary.Add("CreateNewLargeImage", (object) "");
-    dictionary.Add("CreateNewLargeImageResourcePath", (object) null);
-    dictionary.Add("PaletteImage", (object) "");
-    dictionary.Add("PaletteImageResourcePath", (object) null);
-    dictionary.Add("UserCreatable", (object) false);
+    dictionary.Add("CreateNewSmallImageResourcePath", null);
+    dictionary.Add("CreateNewLargeImage", "");
+    dictionary.Add("CreateNewLargeImageResourcePath", null);
+    dictionary.Add("PaletteImage", "");
+    dictionary.Add("PaletteImageResourcePath", null);
+    dictionary.Add("UserCreatable", false);
     // As on the readiness entry, this relies on the enum's zero value.
-    dictionary.Add("UserAddable", (object) default(UserAddableState));
-    dictionary.Add("UserCreatableAtReadiness", (object) default(CodeReadiness));
-    dictionary.Add("CreateNewCommandParent", (object) null);
-    dictionary.Add("ProvidesOverlayHelp", (object) false);
-    dictionary.Add("Localizable", (object) false);
-    dictionary.Add("Targetable", (object) true);
-    dictionary.Add("SingleThreaded", (object) false);
+    dictionary.Add("UserAddable", default(UserAddableState));
+    dictionary.Add("UserCreatableAtReadiness", default(CodeReadiness));
+    dictionary.Add("CreateNewCommandParent", null);
+    dictionary.Add("ProvidesOverlayHelp", false);
+    dictionary.Add("Localizable", false);
+    dictionary.Add("Targetable", true);
+    dictionary.Add("SingleThreaded", false);
     // The identity is the full name of the exported type, in the same namespace-qualified form as
     // the contract names used throughout this file.
-    dictionary.Add("ExportTypeIdentity", (object) "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDocumentType");
+    dictionary.Add("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDocumentType");
     // The trailing "Accessors" number is passed through unchanged, and nothing here checks or
     // computes it. It must stay paired with this export, so do not copy it between methods.
-    exportSlots[exportIndex] = CachingStub0.CreateExportDefinition(definition, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", (object) 33554621));
+    exportSlots[exportIndex] = CachingStub0.CreateExportDefinition(definition, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554621));
     // The array is returned as-is. Callers receive the same instance that was filled above.
-    return (IEnumerable<ExportDefinition>) exportDefinitions;
+    return exportDefinitions;
   }
 
   /// <summary>
@@ -97,9 +97,9 @@ internal static partial class ExportsDefinitions0
   {
     // XmlLocalName and XmlNamespace are each one-element string arrays, not plain strings. A
     // reader expecting an array would fail on a bare string.
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "Event" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.EventModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (object) MemberTypes.Method, "Accessors", (object) 100665228))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "Event" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.EventModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", MemberTypes.Method, "Accessors", 100665228))
     };
   }
 
@@ -108,9 +108,9 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> jk (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TriggerConditionViewModelFactory", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TriggerConditionViewModelFactory"), "Accessors", (object) 33554629))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TriggerConditionViewModelFactory", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TriggerConditionViewModelFactory"), "Accessors", 33554629))
     };
   }
 
@@ -120,9 +120,9 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> jl (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "SendEmailActionModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SendEmailAction.SendEmailActionModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (object) MemberTypes.Method, "Accessors", (object) 100665376))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "SendEmailActionModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SendEmailAction.SendEmailActionModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", MemberTypes.Method, "Accessors", 100665376))
     };
   }
 
@@ -133,9 +133,9 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> jm (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType"), "Accessors", (object) 33554632))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType"), "Accessors", 33554632))
     };
   }
 
@@ -146,9 +146,9 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> jn (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", (object) 33555040))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", 33555040))
     };
   }
 
@@ -157,17 +157,17 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> jo (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "SendEmailSubsystem" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SendEmailAction.SendEmailSubsystem(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (object) MemberTypes.Method, "Accessors", (object) 100665409))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "SendEmailSubsystem" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SendEmailAction.SendEmailSubsystem(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", MemberTypes.Method, "Accessors", 100665409))
     };
   }
 
   internal static IEnumerable<ExportDefinition> jp (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", (object) 33555040))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", 33555040))
     };
   }
 
@@ -177,9 +177,9 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> jq (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", (object) 33554644))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33554644))
     };
   }
 
@@ -188,9 +188,9 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> jr (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "TimerTriggerModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TimerTriggers.TimerTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (object) MemberTypes.Method, "Accessors", (object) 100665488))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "TimerTriggerModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TimerTriggers.TimerTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", MemberTypes.Method, "Accessors", 100665488))
     };
   }
 
@@ -200,17 +200,17 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> js (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ITriggerConditionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ITriggerConditionType"), "Accessors", (object) 33554649))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ITriggerConditionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ITriggerConditionType"), "Accessors", 33554649))
     };
   }
 
   internal static IEnumerable<ExportDefinition> jt (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", (object) 33555040))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", 33555040))
     };
   }
 
@@ -219,25 +219,25 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> ju (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "TestStopTriggerModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestStopTriggers.TestStopTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (object) MemberTypes.Method, "Accessors", (object) 100665546))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "TestStopTriggerModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestStopTriggers.TestStopTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", MemberTypes.Method, "Accessors", 100665546))
     };
   }
 
   internal static IEnumerable<ExportDefinition> jv (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ITriggerConditionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ITriggerConditionType"), "Accessors", (object) 33554659))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ITriggerConditionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ITriggerConditionType"), "Accessors", 33554659))
     };
   }
 
   internal static IEnumerable<ExportDefinition> jw (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType"), "Accessors", (object) 33554664))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType"), "Accessors", 33554664))
     };
   }
 
@@ -247,17 +247,17 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> jx (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler"), "Accessors", (object) 33554667))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler"), "Accessors", 33554667))
     };
   }
 
   internal static IEnumerable<ExportDefinition> jy (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler"), "Accessors", (object) 33554668))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler"), "Accessors", 33554668))
     };
   }
 
@@ -267,9 +267,9 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> jz (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", (object) 33554670))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33554670))
     };
   }
 
@@ -278,17 +278,17 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> ka (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "SetAnalogOutputActionModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.SetAnalogOutputActionModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (object) MemberTypes.Method, "Accessors", (object) 100665675))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "SetAnalogOutputActionModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.SetAnalogOutputActionModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", MemberTypes.Method, "Accessors", 100665675))
     };
   }
 
   internal static IEnumerable<ExportDefinition> kb (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", (object) 33555040))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", 33555040))
     };
   }
 
@@ -297,25 +297,25 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> kc (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "SetDigitalOutputActionModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.SetDigitalOutputActionModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (object) MemberTypes.Method, "Accessors", (object) 100665721))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "SetDigitalOutputActionModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.SetDigitalOutputActionModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", MemberTypes.Method, "Accessors", 100665721))
     };
   }
 
   internal static IEnumerable<ExportDefinition> kd (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType"), "Accessors", (object) 33554678))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType"), "Accessors", 33554678))
     };
   }
 
   internal static IEnumerable<ExportDefinition> ke (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType"), "Accessors", (object) 33554681))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.IActionType"), "Accessors", 33554681))
     };
   }
 
@@ -324,9 +324,9 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> kf (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "AboveValueTriggerModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.AboveValueTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (object) MemberTypes.Method, "Accessors", (object) 100665767))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "AboveValueTriggerModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.AboveValueTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", MemberTypes.Method, "Accessors", 100665767))
     };
   }
 
@@ -336,9 +336,9 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> kg (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType"), "Accessors", (object) 33554688))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType"), "Accessors", 33554688))
     };
   }
 
@@ -347,17 +347,17 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> kh (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "BelowValueTriggerModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.BelowValueTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (object) MemberTypes.Method, "Accessors", (object) 100665785))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{ "BelowValueTriggerModel" }, "XmlNamespace", new string[1]{ "http://www.ni.com/Lumberjack.Core" }, "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.BelowValueTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", MemberTypes.Method, "Accessors", 100665785))
     };
   }
 
   internal static IEnumerable<ExportDefinition> ki (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType"), "Accessors", (object) 33554691))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType"), "Accessors", 33554691))
     };
   }
 
@@ -366,9 +366,9 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> kj (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", (object) 33554693))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33554693))
     };
   }
 
@@ -377,17 +377,17 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> kk (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.ChannelMonitorConfigurationViewModelFactory", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.ChannelMonitorConfigurationViewModelFactory"), "Accessors", (object) 33554698))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.ChannelMonitorConfigurationViewModelFactory", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.ChannelMonitorConfigurationViewModelFactory"), "Accessors", 33554698))
     };
   }
 
   internal static IEnumerable<ExportDefinition> kl (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", (object) 33555040))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", 33555040))
     };
   }
 
@@ -398,9 +398,9 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> km (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    return (IEnumerable<ExportDefinition>) new ExportDefinition[1]
+    return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition,NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", (object) 33554701))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition,NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33554701))
     };
   }
 }

@@ -34,7 +34,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.SourceModel.BatchRuleFactory"), 
                     "Accessors", 
-                    ((System.Int32)(33554703))))
+                    33554703))
         };
     }
 
@@ -64,9 +64,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.ChannelMonitorTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), 
                     "MembertType", 
-                    ((System.Object)(MemberTypes.Method)), 
+                    MemberTypes.Method, 
                     "Accessors", 
-                    ((System.Int32)(100665915))))
+                    100665915))
         };
     }
 
@@ -87,7 +87,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ITriggerConditionType"), 
                     "Accessors", 
-                    ((System.Int32)(33554709))))
+                    33554709))
         };
     }
 
@@ -114,9 +114,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.DigitalLevelHighTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), 
                     "MembertType", 
-                    ((System.Object)(MemberTypes.Method)), 
+                    MemberTypes.Method, 
                     "Accessors", 
-                    ((System.Int32)(100665962))))
+                    100665962))
         };
     }
 
@@ -142,9 +142,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.DigitalLevelLowTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), 
                     "MembertType", 
-                    ((System.Object)(MemberTypes.Method)), 
+                    MemberTypes.Method, 
                     "Accessors", 
-                    ((System.Int32)(100665969))))
+                    100665969))
         };
     }
 
@@ -164,7 +164,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.ICompileChannelMonitorSubsystemTrigger"), 
                     "Accessors", 
-                    ((System.Int32)(33554713))))
+                    33554713))
         };
     }
 
@@ -185,7 +185,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType"), 
                     "Accessors", 
-                    ((System.Int32)(33554714))))
+                    33554714))
         };
     }
 
@@ -204,7 +204,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType"), 
                     "Accessors", 
-                    ((System.Int32)(33554715))))
+                    33554715))
         };
     }
 
@@ -231,9 +231,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.InRangeTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), 
                     "MembertType", 
-                    ((System.Object)(MemberTypes.Method)), 
+                    MemberTypes.Method, 
                     "Accessors", 
-                    ((System.Int32)(100666016))))
+                    100666016))
         };
     }
 
@@ -252,7 +252,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType"), 
                     "Accessors", 
-                    ((System.Int32)(33554723))))
+                    33554723))
         };
     }
 
@@ -272,7 +272,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.ICompileChannelMonitorSubsystemTrigger"), 
                     "Accessors", 
-                    ((System.Int32)(33554733))))
+                    33554733))
         };
     }
 
@@ -299,9 +299,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.OutOfRangeTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), 
                     "MembertType", 
-                    ((System.Object)(MemberTypes.Method)), 
+                    MemberTypes.Method, 
                     "Accessors", 
-                    ((System.Int32)(100666050))))
+                    100666050))
         };
     }
 
@@ -320,7 +320,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.IChannelMonitorConfigurationType"), 
                     "Accessors", 
-                    ((System.Int32)(33554735))))
+                    33554735))
         };
     }
 
@@ -339,7 +339,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.ICompileChannelMonitorSubsystemTrigger"), 
                     "Accessors", 
-                    ((System.Int32)(33554738))))
+                    33554738))
         };
     }
 
@@ -358,7 +358,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ChannelMonitorTriggers.ICompileChannelMonitorSubsystemTrigger"), 
                     "Accessors", 
-                    ((System.Int32)(33554740))))
+                    33554740))
         };
     }
 
@@ -380,7 +380,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.SourceModel.BatchRuleFactory"), 
                     "Accessors", 
-                    ((System.Int32)(33554741))))
+                    33554741))
         };
     }
 
@@ -406,9 +406,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.AlarmTriggers.WarningAlarmTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), 
                     "MembertType", 
-                    ((System.Object)(MemberTypes.Method)), 
+                    MemberTypes.Method, 
                     "Accessors", 
-                    ((System.Int32)(100666099))))
+                    100666099))
         };
     }
 
@@ -433,9 +433,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.AlarmTriggers.CriticalAlarmTriggerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), 
                     "MembertType", 
-                    ((System.Object)(MemberTypes.Method)), 
+                    MemberTypes.Method, 
                     "Accessors", 
-                    ((System.Int32)(100666116))))
+                    100666116))
         };
     }
 
@@ -471,7 +471,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"), 
                     "Accessors", 
-                    ((System.Int32)(33554747))))
+                    33554747))
         };
     }
 
@@ -490,7 +490,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ITriggerConditionType"), 
                     "Accessors", 
-                    ((System.Int32)(33554750))))
+                    33554750))
         };
     }
 
@@ -509,7 +509,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TestSpecification.Events.ITriggerConditionType"), 
                     "Accessors", 
-                    ((System.Int32)(33554751))))
+                    33554751))
         };
     }
 
@@ -542,14 +542,14 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"), 
                     "Accessors", 
-                    ((System.Int32)(33554761))))
+                    33554761))
         };
     }
 
     /// <summary>
     /// User preferences page with no image and a Weight of 0.01. The three preference providers in
     /// this file differ only in Weight (0.01 here, 1 in lu, 0.99 in lv) and in Accessors. Weight is
-    /// passed as a double, so a literal such as 1 is cast to keep that type.
+    /// passed as a double, so a whole number is written as 1.0 to keep that type.
     /// </summary>
     internal static IEnumerable<ExportDefinition> lj(ComposablePartDefinition partDefinition) {
         return new ExportDefinition[] {
@@ -563,11 +563,11 @@ internal static partial class ExportsDefinitions0 {
                         "Image", 
                         null, 
                         "Weight", 
-                        ((System.Double)(0.01)), 
+                        0.01, 
                         "ExportTypeIdentity", 
                         "NationalInstruments.Shell.IUserPreferencesProvider"), 
                     "Accessors", 
-                    ((System.Int32)(33554776))))
+                    33554776))
         };
     }
 
@@ -593,9 +593,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TdmsLogging.UserDefinedMetadataItem(NationalInstruments.SourceModel.IElementCreateInfo)"), 
                     "MembertType", 
-                    ((System.Object)(MemberTypes.Method)), 
+                    MemberTypes.Method, 
                     "Accessors", 
-                    ((System.Int32)(100666342))))
+                    100666342))
         };
     }
 
@@ -622,9 +622,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.SourceModel.Element(NationalInstruments.SourceModel.IElementCreateInfo)"), 
                     "MembertType", 
-                    ((System.Object)(MemberTypes.Method)), 
+                    MemberTypes.Method, 
                     "Accessors", 
-                    ((System.Int32)(100666364))))
+                    100666364))
         };
     }
 
@@ -645,9 +645,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.LoggingSpecification.ILoggingModelFactory", 
                         "System.ComponentModel.Composition.CreationPolicy", 
-                        ((System.Object)(CreationPolicy.Shared))), 
+                        CreationPolicy.Shared), 
                     "Accessors", 
-                    ((System.Int32)(33554787))))
+                    33554787))
         };
     }
 
@@ -667,7 +667,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TdmsLogging.TdmsLoggingPlaceholder"), 
                     "Accessors", 
-                    ((System.Int32)(33554809))))
+                    33554809))
         };
     }
 
@@ -693,9 +693,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.TdmsLogging.TdmsLoggingModel(NationalInstruments.SourceModel.IElementCreateInfo)"), 
                     "MembertType", 
-                    ((System.Object)(MemberTypes.Method)), 
+                    MemberTypes.Method, 
                     "Accessors", 
-                    ((System.Int32)(100666674))))
+                    100666674))
         };
     }
 
@@ -715,7 +715,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"), 
                     "Accessors", 
-                    ((System.Int32)(33554824)))), 
+                    33554824)), 
             CachingStub0.CreateExportDefinition(
                 partDefinition, 
                 StandardDictionaryGeneratorStub.d(
@@ -726,7 +726,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), 
                     "Accessors", 
-                    ((System.Int32)(33555040))))
+                    33555040))
         };
     }
 
@@ -745,7 +745,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.IOTable.IIOTableCellAdornerProvider"), 
                     "Accessors", 
-                    ((System.Int32)(33554837))))
+                    33554837))
         };
     }
 
@@ -764,7 +764,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.Sync.ISynchronizationModelProvider"), 
                     "Accessors", 
-                    ((System.Int32)(33554849))))
+                    33554849))
         };
     }
 
@@ -784,7 +784,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"), 
                     "Accessors", 
-                    ((System.Int32)(33554857)))), 
+                    33554857)), 
             CachingStub0.CreateExportDefinition(
                 partDefinition, 
                 StandardDictionaryGeneratorStub.d(
@@ -795,7 +795,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), 
                     "Accessors", 
-                    ((System.Int32)(33555040))))
+                    33555040))
         };
     }
 
@@ -821,9 +821,9 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.Sync.SyncMonitorModel(NationalInstruments.SourceModel.IElementCreateInfo)"), 
                     "MembertType", 
-                    ((System.Object)(MemberTypes.Method)), 
+                    MemberTypes.Method, 
                     "Accessors", 
-                    ((System.Int32)(100667096))))
+                    100667096))
         };
     }
 
@@ -841,13 +841,13 @@ internal static partial class ExportsDefinitions0 {
                     "Metadata", 
                     StandardDictionaryGeneratorStub.d(
                         "Weight", 
-                        ((System.Double)(1)), 
+                        1.0, 
                         "Image", 
                         null, 
                         "ExportTypeIdentity", 
                         "NationalInstruments.Shell.IUserPreferencesProvider"), 
                     "Accessors", 
-                    ((System.Int32)(33554868))))
+                    33554868))
         };
     }
 
@@ -864,13 +864,13 @@ internal static partial class ExportsDefinitions0 {
                     "Metadata", 
                     StandardDictionaryGeneratorStub.d(
                         "Weight", 
-                        ((System.Double)(0.99)), 
+                        0.99, 
                         "Image", 
                         null, 
                         "ExportTypeIdentity", 
                         "NationalInstruments.Shell.IUserPreferencesProvider"), 
                     "Accessors", 
-                    ((System.Int32)(33554870))))
+                    33554870))
         };
     }
 
@@ -889,7 +889,7 @@ internal static partial class ExportsDefinitions0 {
                         "ExportTypeIdentity", 
                         "NationalInstruments.Lumberjack.Core.Shell.FlexLoggerDefinitionManager"), 
                     "Accessors", 
-                    ((System.Int32)(33554880))))
+                    33554880))
         };
     }
 }
