@@ -10,73 +10,73 @@ internal static partial class ExportsDefinitions0
 	/// host can compose without reflecting over the assembly. If the attributes on the exporting
 	/// type change, this metadata must change with it, or the host will match against stale values.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> ij(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> ij(ComposablePartDefinition partDefinition)
 	{
 		// This binds a project item info service to the screen model definition. It has no
 		// ImmediateBind entry, unlike the services that set it.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.d("ProvidedInterface",new string[]{"NationalInstruments.ProjectExplorer.IProjectItemInfo"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.Screen.ScreenModel"},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554537))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.d("ProvidedInterface",new string[]{"NationalInstruments.ProjectExplorer.IProjectItemInfo"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.Screen.ScreenModel"},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554537))};
 	}
-	internal static IEnumerable<ExportDefinition> ik(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> ik(ComposablePartDefinition partDefinition)
 	{
 		// Shared means one loader instance per container. PaletteIdentifier must equal the value
 		// in the palette type export below so the two are paired.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.IPaletteLoader","Metadata",StandardDictionaryGeneratorStub.d("PaletteIdentifier","LJWidgets","ExportTypeIdentity","NationalInstruments.SourceModel.IPaletteLoader","System.ComponentModel.Composition.CreationPolicy",System.ComponentModel.Composition.CreationPolicy.Shared),"Accessors",33554538))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.IPaletteLoader","Metadata",StandardDictionaryGeneratorStub.d("PaletteIdentifier","LJWidgets","ExportTypeIdentity","NationalInstruments.SourceModel.IPaletteLoader","System.ComponentModel.Composition.CreationPolicy",System.ComponentModel.Composition.CreationPolicy.Shared),"Accessors",33554538))};
 	}
-	internal static IEnumerable<ExportDefinition> il(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> il(ComposablePartDefinition partDefinition)
 	{
 		// The palette name is the German text shown to the user. A Weight of 0.0 and UserCreatable
 		// false are read as-is by the host.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.IPaletteType","Metadata",StandardDictionaryGeneratorStub.h("PaletteIdentifier","LJWidgets","PaletteTypeIdentifier","LJWidgetsPaletteType","PaletteName","Palette der Benutzeroberfläche","Weight",0.0,"UserCreatable",false,"ExportTypeIdentity","NationalInstruments.SourceModel.IPaletteType","System.ComponentModel.Composition.CreationPolicy",System.ComponentModel.Composition.CreationPolicy.Shared),"Accessors",33554539))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.IPaletteType","Metadata",StandardDictionaryGeneratorStub.h("PaletteIdentifier","LJWidgets","PaletteTypeIdentifier","LJWidgetsPaletteType","PaletteName","Palette der Benutzeroberfläche","Weight",0.0,"UserCreatable",false,"ExportTypeIdentity","NationalInstruments.SourceModel.IPaletteType","System.ComponentModel.Composition.CreationPolicy",System.ComponentModel.Composition.CreationPolicy.Shared),"Accessors",33554539))};
 	}
-	internal static IEnumerable<ExportDefinition> im(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> im(ComposablePartDefinition partDefinition)
 	{
 		// Exports carrying only an ExportTypeIdentity add no metadata, so importers cannot filter
 		// them except by contract name.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator","Metadata",StandardDictionaryGeneratorStub.b("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"),"Accessors",33555040))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator","Metadata",StandardDictionaryGeneratorStub.b("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"),"Accessors",33555040))};
 	}
-	internal static IEnumerable<ExportDefinition> io(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> io(ComposablePartDefinition partDefinition)
 	{
 		// The binding flags are one-element bool arrays because the metadata values are collected
 		// into arrays. Readers index them alongside the other arrayed entries, so keep their
 		// lengths consistent when adding values.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.f("ProvidedInterface",new string[]{"NationalInstruments.SourceModel.Envoys.EnvoyService","NationalInstruments.SourceModel.Envoys.IBindOnLoadedService"},"BindsToKeywords",new string[]{"NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition"},"ImmediateBind",new bool[]{true},"MustSignalModelLoadedFromUIThread",new bool[]{true},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554544))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.f("ProvidedInterface",new string[]{"NationalInstruments.SourceModel.Envoys.EnvoyService","NationalInstruments.SourceModel.Envoys.IBindOnLoadedService"},"BindsToKeywords",new string[]{"NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition"},"ImmediateBind",new bool[]{true},"MustSignalModelLoadedFromUIThread",new bool[]{true},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554544))};
 	}
-	internal static IEnumerable<ExportDefinition> ip(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> ip(ComposablePartDefinition partDefinition)
 	{
 		// ProvidedInterface lists the rename subscriber twice and the targeted-binding interface
 		// once. Consumers reading this array see three entries.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.e("ProvidedInterface",new string[]{"NationalInstruments.Hmi.Core.SystemReflection.IRenameSubscriber","NationalInstruments.Hmi.Core.SystemReflection.IRenameSubscriber","NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition"},"ImmediateBind",new bool[]{true},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554546))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.e("ProvidedInterface",new string[]{"NationalInstruments.Hmi.Core.SystemReflection.IRenameSubscriber","NationalInstruments.Hmi.Core.SystemReflection.IRenameSubscriber","NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition"},"ImmediateBind",new bool[]{true},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554546))};
 	}
-	internal static IEnumerable<ExportDefinition> iq(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> iq(ComposablePartDefinition partDefinition)
 	{
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.Lumberjack.Core.LoggingSpecification.ILoggingConfigurationEditControlProvider","Metadata",StandardDictionaryGeneratorStub.b("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.LoggingSpecification.ILoggingConfigurationEditControlProvider"),"Accessors",33554554))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.Lumberjack.Core.LoggingSpecification.ILoggingConfigurationEditControlProvider","Metadata",StandardDictionaryGeneratorStub.b("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.LoggingSpecification.ILoggingConfigurationEditControlProvider"),"Accessors",33554554))};
 	}
-	internal static IEnumerable<ExportDefinition> ir(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> ir(ComposablePartDefinition partDefinition)
 	{
 		// Both XML parser registrations under this namespace depend on the element name matching
 		// the saved file exactly, including case.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.e("ContractName","NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod","Metadata",StandardDictionaryGeneratorStub.d("XmlLocalName",new string[]{"LoggingConfigurationModel"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ExportTypeIdentity","NationalInstruments.SourceModel.Element(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100664744))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.e("ContractName","NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod","Metadata",StandardDictionaryGeneratorStub.d("XmlLocalName",new string[]{"LoggingConfigurationModel"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ExportTypeIdentity","NationalInstruments.SourceModel.Element(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100664744))};
 	}
-	internal static IEnumerable<ExportDefinition> it(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> it(ComposablePartDefinition partDefinition)
 	{
 		// This method yields two exports that share the same metadata and the same Accessors
 		// value. One is under the XmlParserFactoryMethod contract and one under
 		// ExportDefinitionFactory. Both must list the same XmlLocalName and namespace, or the
 		// parser and the factory will disagree about which element they handle.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.e("ContractName","NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod","Metadata",StandardDictionaryGeneratorStub.e("XmlLocalName",new string[]{"LoggingSpecification"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ModelDefinitionType","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition","ExportTypeIdentity","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100664771)),CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.e("ContractName","ExportDefinitionFactory","Metadata",StandardDictionaryGeneratorStub.e("XmlLocalName",new string[]{"LoggingSpecification"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ModelDefinitionType","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition","ExportTypeIdentity","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100664771))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.e("ContractName","NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod","Metadata",StandardDictionaryGeneratorStub.e("XmlLocalName",new string[]{"LoggingSpecification"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ModelDefinitionType","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition","ExportTypeIdentity","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100664771)),CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.e("ContractName","ExportDefinitionFactory","Metadata",StandardDictionaryGeneratorStub.e("XmlLocalName",new string[]{"LoggingSpecification"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ModelDefinitionType","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition","ExportTypeIdentity","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100664771))};
 	}
-	internal static IEnumerable<ExportDefinition> iu(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> iu(ComposablePartDefinition partDefinition)
 	{
 		// NonShared means the container creates a new document instance for each import instead of
 		// reusing one. Switching to Shared would make every open document share one instance.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDocument","Metadata",StandardDictionaryGeneratorStub.c("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDocument","System.ComponentModel.Composition.CreationPolicy",System.ComponentModel.Composition.CreationPolicy.NonShared),"Accessors",33554559))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDocument","Metadata",StandardDictionaryGeneratorStub.c("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDocument","System.ComponentModel.Composition.CreationPolicy",System.ComponentModel.Composition.CreationPolicy.NonShared),"Accessors",33554559))};
 	}
-	internal static IEnumerable<ExportDefinition> iv(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> iv(ComposablePartDefinition partDefinition)
 	{
 		ExportDefinition[] exports=new ExportDefinition[1];
 ExportDefinition[] target=exports;
 int index=0;
-ComposablePartDefinition part=@as;
+ComposablePartDefinition part=partDefinition;
 string contractNameKey="ContractName";
 string contractName="NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey";
 string metadataKey="Metadata";
@@ -145,68 +145,68 @@ metadata.Add("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.LoggingSp
 target[index]=CachingStub0.CreateExportDefinition(part,StandardDictionaryGeneratorStub.d(contractNameKey,contractName,metadataKey,metadata,"Accessors",33554560));
 return exports;
 	}
-	internal static IEnumerable<ExportDefinition> iw(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> iw(ComposablePartDefinition partDefinition)
 	{
 		// This is the same project item info registration, bound to the logging specification
 		// definition.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.d("ProvidedInterface",new string[]{"NationalInstruments.ProjectExplorer.IProjectItemInfo"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition"},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554562))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.d("ProvidedInterface",new string[]{"NationalInstruments.ProjectExplorer.IProjectItemInfo"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDefinition"},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554562))};
 	}
-	internal static IEnumerable<ExportDefinition> ix(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> ix(ComposablePartDefinition partDefinition)
 	{
 		// Each ProvidedInterface entry here is one comma-joined string of several type names, not
 		// separate array items. Split it only if the reader expects separate entries.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.e("ProvidedInterface",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.ResetValueReflectionService,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService","NationalInstruments.Lumberjack.Core.TestSpecification.ResetValueReflectionService,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService","NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition"},"ImmediateBind",new bool[]{true},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554576))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.e("ProvidedInterface",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.ResetValueReflectionService,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService","NationalInstruments.Lumberjack.Core.TestSpecification.ResetValueReflectionService,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService","NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition"},"ImmediateBind",new bool[]{true},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554576))};
 	}
-	internal static IEnumerable<ExportDefinition> iy(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> iy(ComposablePartDefinition partDefinition)
 	{
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.e("ProvidedInterface",new string[]{"NationalInstruments.Hmi.Core.SystemReflection.IRenameSubscriber","NationalInstruments.Hmi.Core.SystemReflection.IRenameSubscriber","NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition"},"ImmediateBind",new bool[]{true},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554578))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.e("ProvidedInterface",new string[]{"NationalInstruments.Hmi.Core.SystemReflection.IRenameSubscriber","NationalInstruments.Hmi.Core.SystemReflection.IRenameSubscriber","NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition"},"ImmediateBind",new bool[]{true},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554578))};
 	}
-	internal static IEnumerable<ExportDefinition> iz(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> iz(ComposablePartDefinition partDefinition)
 	{
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.e("ProvidedInterface",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.ValidConfigurationEnvoyService,NationalInstruments.Lumberjack.Core.TestSpecification.IValidConfigurationEnvoyService,NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.ISystemManagerObserver,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService","NationalInstruments.Lumberjack.Core.TestSpecification.ValidConfigurationEnvoyService,NationalInstruments.Lumberjack.Core.TestSpecification.IValidConfigurationEnvoyService,NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.ISystemManagerObserver,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService","NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition"},"ImmediateBind",new bool[]{true},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554581))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.e("ProvidedInterface",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.ValidConfigurationEnvoyService,NationalInstruments.Lumberjack.Core.TestSpecification.IValidConfigurationEnvoyService,NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.ISystemManagerObserver,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService","NationalInstruments.Lumberjack.Core.TestSpecification.ValidConfigurationEnvoyService,NationalInstruments.Lumberjack.Core.TestSpecification.IValidConfigurationEnvoyService,NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.ISystemManagerObserver,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService","NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition"},"ImmediateBind",new bool[]{true},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554581))};
 	}
-	internal static IEnumerable<ExportDefinition> ja(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> ja(ComposablePartDefinition partDefinition)
 	{
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler","Metadata",StandardDictionaryGeneratorStub.b("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler"),"Accessors",33554591))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler","Metadata",StandardDictionaryGeneratorStub.b("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.TestSpecification.Events.SetOutputActions.IOutputActionCompiler"),"Accessors",33554591))};
 	}
-	internal static IEnumerable<ExportDefinition> jb(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> jb(ComposablePartDefinition partDefinition)
 	{
 		// The parser registration for reset-outputs actions follows the same XmlLocalName and
 		// namespace rule as the others.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.e("ContractName","NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod","Metadata",StandardDictionaryGeneratorStub.d("XmlLocalName",new string[]{"ResetOutputsActionModel"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ExportTypeIdentity","NationalInstruments.Lumberjack.Core.TestSpecification.Events.ResetOutputsActionModel(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100664989))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.e("ContractName","NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod","Metadata",StandardDictionaryGeneratorStub.d("XmlLocalName",new string[]{"ResetOutputsActionModel"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ExportTypeIdentity","NationalInstruments.Lumberjack.Core.TestSpecification.Events.ResetOutputsActionModel(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100664989))};
 	}
-	internal static IEnumerable<ExportDefinition> jc(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> jc(ComposablePartDefinition partDefinition)
 	{
 		// This is the project item info registration for the test specification definition.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.d("ProvidedInterface",new string[]{"NationalInstruments.ProjectExplorer.IProjectItemInfo"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition"},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554596))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory","Metadata",StandardDictionaryGeneratorStub.d("ProvidedInterface",new string[]{"NationalInstruments.ProjectExplorer.IProjectItemInfo"},"BindsToModelDefinitionType",new string[]{"NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition"},"ExportTypeIdentity","NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"),"Accessors",33554596))};
 	}
-	internal static IEnumerable<ExportDefinition> jd(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> jd(ComposablePartDefinition partDefinition)
 	{
 		// This and the next method register two separate BatchRuleFactory exports with identical
 		// metadata. Only the Accessors value differs, so an import of many BatchRuleFactory
 		// instances for this definition type receives both.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.BatchRuleFactory","Metadata",StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes","NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition","ExportTypeIdentity","NationalInstruments.SourceModel.BatchRuleFactory"),"Accessors",33554601))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.BatchRuleFactory","Metadata",StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes","NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition","ExportTypeIdentity","NationalInstruments.SourceModel.BatchRuleFactory"),"Accessors",33554601))};
 	}
-	internal static IEnumerable<ExportDefinition> je(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> je(ComposablePartDefinition partDefinition)
 	{
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.BatchRuleFactory","Metadata",StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes","NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition","ExportTypeIdentity","NationalInstruments.SourceModel.BatchRuleFactory"),"Accessors",33554604))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.BatchRuleFactory","Metadata",StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes","NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition","ExportTypeIdentity","NationalInstruments.SourceModel.BatchRuleFactory"),"Accessors",33554604))};
 	}
-	internal static IEnumerable<ExportDefinition> jf(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> jf(ComposablePartDefinition partDefinition)
 	{
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.Lumberjack.Core.TestSpecification.Events.ActionViewModelFactory","Metadata",StandardDictionaryGeneratorStub.b("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.TestSpecification.Events.ActionViewModelFactory"),"Accessors",33554613))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.Lumberjack.Core.TestSpecification.Events.ActionViewModelFactory","Metadata",StandardDictionaryGeneratorStub.b("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.TestSpecification.Events.ActionViewModelFactory"),"Accessors",33554613))};
 	}
-	internal static IEnumerable<ExportDefinition> jg(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> jg(ComposablePartDefinition partDefinition)
 	{
 		// Event configuration elements resolve to the base Element factory signature, like
 		// LoggingConfigurationModel above.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.e("ContractName","NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod","Metadata",StandardDictionaryGeneratorStub.d("XmlLocalName",new string[]{"EventConfigurationModel"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ExportTypeIdentity","NationalInstruments.SourceModel.Element(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100665128))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.e("ContractName","NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod","Metadata",StandardDictionaryGeneratorStub.d("XmlLocalName",new string[]{"EventConfigurationModel"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ExportTypeIdentity","NationalInstruments.SourceModel.Element(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100665128))};
 	}
-	internal static IEnumerable<ExportDefinition> jh(ComposablePartDefinition @as)
+	internal static IEnumerable<ExportDefinition> jh(ComposablePartDefinition partDefinition)
 	{
 		// This is the same two-export pairing as for LoggingSpecification. ModelDefinitionType
 		// names the TestSpecification namespace, while ExportTypeIdentity names the Events
 		// namespace. Both strings are matched as written, so edit them only together with the type
 		// they refer to.
-		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.e("ContractName","NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod","Metadata",StandardDictionaryGeneratorStub.e("XmlLocalName",new string[]{"TestSpecification"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ModelDefinitionType","NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition","ExportTypeIdentity","NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100665133)),CachingStub0.CreateExportDefinition(@as,StandardDictionaryGeneratorStub.e("ContractName","ExportDefinitionFactory","Metadata",StandardDictionaryGeneratorStub.e("XmlLocalName",new string[]{"TestSpecification"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ModelDefinitionType","NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition","ExportTypeIdentity","NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100665133))};
+		return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.e("ContractName","NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod","Metadata",StandardDictionaryGeneratorStub.e("XmlLocalName",new string[]{"TestSpecification"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ModelDefinitionType","NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition","ExportTypeIdentity","NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100665133)),CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.e("ContractName","ExportDefinitionFactory","Metadata",StandardDictionaryGeneratorStub.e("XmlLocalName",new string[]{"TestSpecification"},"XmlNamespace",new string[]{"http://www.ni.com/Lumberjack.Core"},"ModelDefinitionType","NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition","ExportTypeIdentity","NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"),"MembertType",System.Reflection.MemberTypes.Method,"Accessors",100665133))};
 	}
 }

@@ -17,13 +17,13 @@ internal static partial class ExportsDefinitions0
 	/// values are literals, so any change to the real export attributes has to be mirrored here by
 	/// hand.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> od(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> od(ComposablePartDefinition partDefinition)
 	{
 		// The dictionary capacities passed to the constructors (5, 33, 3, ...) are only initial
 		// size hints. A dictionary holding fewer or more entries than its hint still works.
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -181,11 +181,11 @@ internal static partial class ExportsDefinitions0
 	/// name string, so renaming or moving that type without updating this text drops the service
 	/// silently rather than failing to build.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> oe(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> oe(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -228,11 +228,11 @@ internal static partial class ExportsDefinitions0
 	/// Accessors value tells them apart, so both entries must be kept for both providers to be
 	/// found.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> of(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> of(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -260,11 +260,11 @@ internal static partial class ExportsDefinitions0
 	/// Second group style provider factory. Its metadata matches the one above, and it is
 	/// distinguished only by its Accessors value.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> og(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> og(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -291,11 +291,11 @@ internal static partial class ExportsDefinitions0
 	/// <summary>
 	/// Project explorer initialization export. It has no metadata beyond its identity.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> oh(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> oh(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -324,11 +324,11 @@ internal static partial class ExportsDefinitions0
 	/// rather than a type. Keep the key text exactly as written, because metadata is looked up by
 	/// string key and a respelled key is simply not found.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> oi(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> oi(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -375,11 +375,11 @@ internal static partial class ExportsDefinitions0
 	/// Lumberjack.Core parsers, so the local name alone distinguishes them. Two exports with the
 	/// same local name and namespace would compete for one element.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> oj(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> oj(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -424,11 +424,11 @@ internal static partial class ExportsDefinitions0
 	/// <summary>
 	/// Provider of project connection decision overrides. It carries only identity metadata.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> ok(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> ok(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -456,11 +456,11 @@ internal static partial class ExportsDefinitions0
 	/// Exports LumberjackProjectLoadStatus under its own class name as the contract, so importers
 	/// must ask for that concrete type.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> ol(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> ol(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -487,11 +487,11 @@ internal static partial class ExportsDefinitions0
 	/// <summary>
 	/// Push command content contributed to the shell. It has no ordering or placement metadata.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> om(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> om(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -520,11 +520,11 @@ internal static partial class ExportsDefinitions0
 	/// IImmediateBindService. ImmediateBind is a one-element bool array rather than a plain bool,
 	/// matching the array form used for the other multi-valued metadata.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> oo(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> oo(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -568,11 +568,11 @@ internal static partial class ExportsDefinitions0
 	/// tool window weights are doubles, so any code reading it has to expect the boxed type it
 	/// actually holds.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> op(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> op(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -605,11 +605,11 @@ internal static partial class ExportsDefinitions0
 	/// underscore in "Da_ten" marks the menu access key. It is created manually at PreProcess time,
 	/// docked left, and activated by default.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> oq(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> oq(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -684,11 +684,11 @@ internal static partial class ExportsDefinitions0
 	/// <summary>
 	/// Mapping control provider for the HMI controls. It carries only identity metadata.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> os(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> os(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -716,11 +716,11 @@ internal static partial class ExportsDefinitions0
 	/// View model provider for ScreenEditControl. SupportedModels is an empty string, not null, so
 	/// a consumer that splits or compares it sees an empty value rather than a missing one.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> ot(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> ot(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -756,11 +756,11 @@ internal static partial class ExportsDefinitions0
 	/// Controller creator for the processing element manager framework. Its Accessors value is
 	/// lower than those of the surrounding entries, so these values do not follow method order.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> ou(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> ou(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -789,11 +789,11 @@ internal static partial class ExportsDefinitions0
 	/// bound immediately. ProvidedInterface lists each interface group as one comma-joined string
 	/// of type names, so every element is a whole list, not a single name.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> ov(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> ov(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -845,11 +845,11 @@ internal static partial class ExportsDefinitions0
 	/// namespace. The element is matched by both local name and namespace, so a file whose element
 	/// carries a different namespace URI is not routed to this parser.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> ow(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> ow(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -895,11 +895,11 @@ internal static partial class ExportsDefinitions0
 	/// Batch rule factory restricted to ChannelSpecificationDefinition. SupportedDefinitionTypes is
 	/// a single string here, not an array.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> ox(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> ox(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -933,11 +933,11 @@ internal static partial class ExportsDefinitions0
 	/// binding. The names inside each string must stay in their exact spelling because they are
 	/// compared as text.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> oy(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> oy(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -989,11 +989,11 @@ internal static partial class ExportsDefinitions0
 	/// IElementCreateInfo, so a change to the factory's signature must be reflected in this string
 	/// too.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> oz(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> oz(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -1039,11 +1039,11 @@ internal static partial class ExportsDefinitions0
 	/// Second batch rule factory for the same definition type. It is separate from the first and
 	/// distinguished only by its Accessors value.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pa(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pa(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -1076,11 +1076,11 @@ internal static partial class ExportsDefinitions0
 	/// identity, and they are told apart only by the Accessors value, so each compiler needs its
 	/// own entry.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pb(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pb(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -1108,11 +1108,11 @@ internal static partial class ExportsDefinitions0
 	/// Second alarm compiler export. It has the same contract as its neighbours and a distinct
 	/// Accessors value.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pc(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pc(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -1140,11 +1140,11 @@ internal static partial class ExportsDefinitions0
 	/// Third alarm compiler export. It has the same contract as its neighbours and a distinct
 	/// Accessors value.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pd(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pd(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -1173,11 +1173,11 @@ internal static partial class ExportsDefinitions0
 	/// opens and docked at the bottom. The empty image paths mean no icon is given, and the window
 	/// appears in the application menu only when explicitly requested.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pe(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pe(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -1254,11 +1254,11 @@ internal static partial class ExportsDefinitions0
 	/// model, the persisted element name is fixed independently of the type name, and changing it
 	/// breaks reading of existing files.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pf(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pf(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -1305,11 +1305,11 @@ internal static partial class ExportsDefinitions0
 	/// factory. The XML name and the type name differ, so renaming the type must not change the
 	/// local name, or saved files would stop loading.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pg(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pg(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -1355,11 +1355,11 @@ internal static partial class ExportsDefinitions0
 	/// Processing element model type that also exports IControllerCreator, with the same accessor for
 	/// that contract as the other model types.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> ph(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> ph(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[2]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -1380,7 +1380,7 @@ internal static partial class ExportsDefinitions0
 					33555440
 				}
 			}),
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -1407,11 +1407,11 @@ internal static partial class ExportsDefinitions0
 	/// <summary>
 	/// Parser for the add-on model's "PeAddonInputInfo" element, read by AddonInputInfo.Create.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pi(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pi(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -1456,11 +1456,11 @@ internal static partial class ExportsDefinitions0
 	/// <summary>
 	/// Parser for the add-on model's "PeAddonOutputInfo" element, read by AddonOutputInfo.Create.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pj(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pj(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -1506,11 +1506,11 @@ internal static partial class ExportsDefinitions0
 	/// Parser for the add-on model's "AddonModel" element, read by AddonPeModel.Create. Its name has
 	/// no Pe prefix.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pk(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pk(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(5)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(5)
 			{
 				{
 					"ContractName",
@@ -1556,11 +1556,11 @@ internal static partial class ExportsDefinitions0
 	/// Processing element model type that exports three contracts: the model type, IControllerCreator
 	/// and IProvideAdditionalPluginPaths.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pl(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pl(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[3]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -1581,7 +1581,7 @@ internal static partial class ExportsDefinitions0
 					33555448
 				}
 			}),
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -1602,7 +1602,7 @@ internal static partial class ExportsDefinitions0
 					33555040
 				}
 			}),
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -1629,11 +1629,11 @@ internal static partial class ExportsDefinitions0
 	/// <summary>
 	/// Group style provider factory, told apart from the others only by its Accessors value.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pm(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pm(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
@@ -1660,11 +1660,11 @@ internal static partial class ExportsDefinitions0
 	/// <summary>
 	/// Batch rule factory. The cache does not record its SupportedDefinitionTypes.
 	/// </summary>
-	internal static IEnumerable<ExportDefinition> pn(ComposablePartDefinition _)
+	internal static IEnumerable<ExportDefinition> pn(ComposablePartDefinition partDefinition)
 	{
 		return new ExportDefinition[1]
 		{
-			CachingStub0.CreateExportDefinition(_, new Dictionary<string, object>(3)
+			CachingStub0.CreateExportDefinition(partDefinition, new Dictionary<string, object>(3)
 			{
 				{
 					"ContractName",
