@@ -73,13 +73,6 @@ internal static partial class ExportsDefinitions0
 	}
 	internal static IEnumerable<ExportDefinition> iv(ComposablePartDefinition partDefinition)
 	{
-		ExportDefinition[] exports=new ExportDefinition[1];
-ExportDefinition[] target=exports;
-int index=0;
-ComposablePartDefinition part=partDefinition;
-string contractNameKey="ContractName";
-string contractName="NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey";
-string metadataKey="Metadata";
 // The capacity of 33 equals the number of Add calls below (one per metadata key), so the
 // dictionary never grows while it is filled. Dictionary.Add throws ArgumentException on a
 // duplicate key, so each key may appear only once. When adding a key, raise the capacity with it,
@@ -142,8 +135,7 @@ metadata.Add("SingleThreaded",false);
 metadata.Add("ExportTypeIdentity","NationalInstruments.Lumberjack.Core.LoggingSpecification.LoggingSpecificationDocumentType");
 // The dictionary is built up front and passed as the Metadata value, rather than inline as in the
 // other methods, because it holds too many entries for the fixed-arity helpers.
-target[index]=CachingStub0.CreateExportDefinition(part,StandardDictionaryGeneratorStub.d(contractNameKey,contractName,metadataKey,metadata,"Accessors",33554560));
-return exports;
+return new ExportDefinition[]{CachingStub0.CreateExportDefinition(partDefinition,StandardDictionaryGeneratorStub.d("ContractName","NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey","Metadata",metadata,"Accessors",33554560))};
 	}
 	internal static IEnumerable<ExportDefinition> iw(ComposablePartDefinition partDefinition)
 	{

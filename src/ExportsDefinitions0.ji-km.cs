@@ -14,76 +14,67 @@ internal static partial class ExportsDefinitions0
   /// </summary>
   internal static IEnumerable<ExportDefinition> ji (System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
   {
-    ExportDefinition[] exportDefinitions;
-    // The array has exactly one slot, and only index 0 is ever written. Adding a second export
-    // means enlarging this array as well, or the next write throws IndexOutOfRangeException.
-    ExportDefinition[] exportSlots = exportDefinitions = new ExportDefinition[1];
-    int exportIndex = 0;
-    System.ComponentModel.Composition.Primitives.ComposablePartDefinition definition = partDefinition;
-    string contractNameKey = "ContractName";
-    string contractName = "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey";
-    string metadataKey = "Metadata";
-    Dictionary<string, object> metadata;
     // The capacity of 33 equals the number of Add calls that follow, so the dictionary never has
     // to grow while it is being filled. If you add or remove an entry, keep this number in step.
     // Dictionary.Add throws ArgumentException on a duplicate key, so each key may appear only
     // once.
-    Dictionary<string, object> dictionary = metadata = new Dictionary<string, object>(33);
-    dictionary.Add("Name", "Testspezifikation");
-    dictionary.Add("MenuName", "Testspezifikation");
-    dictionary.Add("ModelDefinitionType", "NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition");
+    Dictionary<string, object> metadata = new Dictionary<string, object>(33);
+    metadata.Add("Name", "Testspezifikation");
+    metadata.Add("MenuName", "Testspezifikation");
+    metadata.Add("ModelDefinitionType", "NationalInstruments.Lumberjack.Core.TestSpecification.TestSpecificationDefinition");
     // This must stay a boxed double. If it were written as a float or decimal literal, the box
     // would hold a different type, and a reader that unboxes it as double would throw
     // InvalidCastException.
-    dictionary.Add("RelativeImportance", 0.4);
-    dictionary.Add("FileAssociationIcon", "");
-    dictionary.Add("FileExtension", ".flxtest");
-    dictionary.Add("FileExtensionName", "");
+    metadata.Add("RelativeImportance", 0.4);
+    metadata.Add("FileAssociationIcon", "");
+    metadata.Add("FileExtension", ".flxtest");
+    metadata.Add("FileExtensionName", "");
     // The value is only a braced index and contains no literal text. If it is ever passed through
     // string.Format, any literal braces added to it would have to be doubled.
-    dictionary.Add("FileDescription", "{1}");
-    dictionary.Add("DefaultFileName", "Testspezifikation");
-    dictionary.Add("Zipped", false);
-    dictionary.Add("RegistersFileExtension", true);
-    dictionary.Add("RegisterAsDefaultEditor", true);
+    metadata.Add("FileDescription", "{1}");
+    metadata.Add("DefaultFileName", "Testspezifikation");
+    metadata.Add("Zipped", false);
+    metadata.Add("RegistersFileExtension", true);
+    metadata.Add("RegisterAsDefaultEditor", true);
     // The {0} is a composite-format slot, so the same brace rule applies to this string.
-    dictionary.Add("CommandLineArguments", "openDocument {0}");
-    dictionary.Add("AutoCreatesProject", false);
-    dictionary.Add("CanEditInProject", true);
+    metadata.Add("CommandLineArguments", "openDocument {0}");
+    metadata.Add("AutoCreatesProject", false);
+    metadata.Add("CanEditInProject", true);
     // default(CodeReadiness) is the enum's zero value, whatever member that is. If the enum is
     // renumbered, the meaning of this entry changes without any edit here.
-    dictionary.Add("CanEditInProjectAtReadiness", default(CodeReadiness));
+    metadata.Add("CanEditInProjectAtReadiness", default(CodeReadiness));
     // The value is an XML fragment stored as a string. It is declared utf-16 and carries a pack
     // URI plus the embedded image data in CDATA. It must stay well-formed XML, and the CDATA
     // content must not be changed by hand.
-    dictionary.Add("SmallImage", "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.FlexLogger.Core;component/Resources/TestSpecTab.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAAE0SURBVDhPjZLNTcNAEIWdiAJcAlQAdEA6IBVgjlxAiAJQCkBJuHAkHYQOoAPTQZIO0gF832Ynchxs8aSn3fXMm18P7u6ffop+jN5eX77y/QjDfP6FdT570RVgAS/hNr0AlVawhmX+lBAtmO00fdmJH+EnvIC38BmGXRh4QmuzCDCCOpxrgCEW2kQEGcOr/J5HC0v4DdviBIcIDWQ1WzPn+0NzC5ZlKwdi0LkFtKvmEB1OW9wLAp9Zgf30wZY6cQJ1GBPtI31pgQQe9n8DKx/AeTnM2hYUakxAEE5NTKGrdcWKDegWSluw7xoaaJ4Nrss9L7DHkEMoDJgSDXEKgyLbcSbep4ivOQ+A//7vFIN87oHonWMDZzrnCiKJma047tVRgDZyAAWdQ/wPbK05XKtYFUVR/gKpGGt2o9H+RwAAAABJRU5ErkJggg==]]></CachedImage>");
-    dictionary.Add("LargeImage", "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.FlexLogger.Core;component/Resources/TestSpecTab_32.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAACAAAAAgCAYAAABzenr0AAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAAKGSURBVFhH1ZbRcRQxDIYvqSAlJB1AB5cKQgncIy8MDAVkKCCTDC88JqkAUkGOCkIHuRLoAP5PsTxax941uwcM/4zGXturX5Yl2Qdv3n74uVqAz58uDlJ3Fg5T+8/w3xnwQ/JScmNfe8DvGAD5qc78u2Sj/s5GG1BsvZZ8SZ9N9BqQyflAuZpj+iUS8aO615Jv6h/ZRAM9WVAjR7nBsyCNn0uqhglbya3WD44vegCCUwmEjlFyh8bfqWG8RQ7WkmutfZDkdW4A1kFkrQTiLnKgNVdqTiRlcDJG0KLT515IshFuANa9opMI+aGL3KG1OwnBGQ05R4dkm+YwBp3EhQVoGQMbLRzsYopc66uVMO0QAyDO0DjkBCntphaE2YgpctAyYAxB77aWhgQKqTRJvgBfU7tu1QGI/xQ5XiPACfiuOjCKOUcQ0fLAXwMeIAXngpy+fOrOQzSAfI1VcBLp3/unLwPnOrUhLrFBJUQBwm6WgPSNFa8GihDFKNeGGAOjt9YE2JWn1nuJVdACVmGTl1lr1zkGWDoIZ6mdA1x6ryM5SgR4IhqRyVmjPh7Pd8EtHYHi8+wYNEZhymc2Av6tGVEjzzyHmuDM3FrIarHw2GlIzYgmOfDHBIofJB4HGHUnQQlzsSoy91FKd/qvzAJH3jUfLXJgQYgyNX5VAu4Brkt+Kksyc3iER8hi5CzACImniAdmDRhLyvEIqWGwe5D6ZWAaJuu4dorbOB6IcX3O88oRlK437+nb8r52FLEOtMBDkx2fRPIKmCvJOS6yyw155olFN1nwAE8uFBsCecSN1kRP4NXjHg/0YC2lRtggB9kTAu9PS+l9ecDRcxkN1uzLA44pchDWrFa/AI9kP9mLlVcUAAAAAElFTkSuQmCC]]></CachedImage>");
-    dictionary.Add("CreateNewSmallImage", "");
+    metadata.Add("SmallImage", "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.FlexLogger.Core;component/Resources/TestSpecTab.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAAE0SURBVDhPjZLNTcNAEIWdiAJcAlQAdEA6IBVgjlxAiAJQCkBJuHAkHYQOoAPTQZIO0gF832Ynchxs8aSn3fXMm18P7u6ffop+jN5eX77y/QjDfP6FdT570RVgAS/hNr0AlVawhmX+lBAtmO00fdmJH+EnvIC38BmGXRh4QmuzCDCCOpxrgCEW2kQEGcOr/J5HC0v4DdviBIcIDWQ1WzPn+0NzC5ZlKwdi0LkFtKvmEB1OW9wLAp9Zgf30wZY6cQJ1GBPtI31pgQQe9n8DKx/AeTnM2hYUakxAEE5NTKGrdcWKDegWSluw7xoaaJ4Nrss9L7DHkEMoDJgSDXEKgyLbcSbep4ivOQ+A//7vFIN87oHonWMDZzrnCiKJma047tVRgDZyAAWdQ/wPbK05XKtYFUVR/gKpGGt2o9H+RwAAAABJRU5ErkJggg==]]></CachedImage>");
+    metadata.Add("LargeImage", "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.FlexLogger.Core;component/Resources/TestSpecTab_32.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAACAAAAAgCAYAAABzenr0AAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAAKGSURBVFhH1ZbRcRQxDIYvqSAlJB1AB5cKQgncIy8MDAVkKCCTDC88JqkAUkGOCkIHuRLoAP5PsTxax941uwcM/4zGXturX5Yl2Qdv3n74uVqAz58uDlJ3Fg5T+8/w3xnwQ/JScmNfe8DvGAD5qc78u2Sj/s5GG1BsvZZ8SZ9N9BqQyflAuZpj+iUS8aO615Jv6h/ZRAM9WVAjR7nBsyCNn0uqhglbya3WD44vegCCUwmEjlFyh8bfqWG8RQ7WkmutfZDkdW4A1kFkrQTiLnKgNVdqTiRlcDJG0KLT515IshFuANa9opMI+aGL3KG1OwnBGQ05R4dkm+YwBp3EhQVoGQMbLRzsYopc66uVMO0QAyDO0DjkBCntphaE2YgpctAyYAxB77aWhgQKqTRJvgBfU7tu1QGI/xQ5XiPACfiuOjCKOUcQ0fLAXwMeIAXngpy+fOrOQzSAfI1VcBLp3/unLwPnOrUhLrFBJUQBwm6WgPSNFa8GihDFKNeGGAOjt9YE2JWn1nuJVdACVmGTl1lr1zkGWDoIZ6mdA1x6ryM5SgR4IhqRyVmjPh7Pd8EtHYHi8+wYNEZhymc2Av6tGVEjzzyHmuDM3FrIarHw2GlIzYgmOfDHBIofJB4HGHUnQQlzsSoy91FKd/qvzAJH3jUfLXJgQYgyNX5VAu4Brkt+Kksyc3iER8hi5CzACImniAdmDRhLyvEIqWGwe5D6ZWAaJuu4dorbOB6IcX3O88oRlK437+nb8r52FLEOtMBDkx2fRPIKmCvJOS6yyw155olFN1nwAE8uFBsCecSN1kRP4NXjHg/0YC2lRtggB9kTAu9PS+l9ecDRcxkN1uzLA44pchDWrFa/AI9kP9mLlVcUAAAAAElFTkSuQmCC]]></CachedImage>");
+    metadata.Add("CreateNewSmallImage", "");
     // These keys are stored with a null value rather than left out. A lookup therefore finds the
     // key, and the reader receives null instead of a missing-key failure. The same holds for the
     // other null entries below.
-    dictionary.Add("CreateNewSmallImageResourcePath", null);
-    dictionary.Add("CreateNewLargeImage", "");
-    dictionary.Add("CreateNewLargeImageResourcePath", null);
-    dictionary.Add("PaletteImage", "");
-    dictionary.Add("PaletteImageResourcePath", null);
-    dictionary.Add("UserCreatable", false);
+    metadata.Add("CreateNewSmallImageResourcePath", null);
+    metadata.Add("CreateNewLargeImage", "");
+    metadata.Add("CreateNewLargeImageResourcePath", null);
+    metadata.Add("PaletteImage", "");
+    metadata.Add("PaletteImageResourcePath", null);
+    metadata.Add("UserCreatable", false);
     // As on the readiness entry, this relies on the enum's zero value.
-    dictionary.Add("UserAddable", default(UserAddableState));
-    dictionary.Add("UserCreatableAtReadiness", default(CodeReadiness));
-    dictionary.Add("CreateNewCommandParent", null);
-    dictionary.Add("ProvidesOverlayHelp", false);
-    dictionary.Add("Localizable", false);
-    dictionary.Add("Targetable", true);
-    dictionary.Add("SingleThreaded", false);
+    metadata.Add("UserAddable", default(UserAddableState));
+    metadata.Add("UserCreatableAtReadiness", default(CodeReadiness));
+    metadata.Add("CreateNewCommandParent", null);
+    metadata.Add("ProvidesOverlayHelp", false);
+    metadata.Add("Localizable", false);
+    metadata.Add("Targetable", true);
+    metadata.Add("SingleThreaded", false);
     // The identity is the full name of the exported type, in the same namespace-qualified form as
     // the contract names used throughout this file.
-    dictionary.Add("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDocumentType");
+    metadata.Add("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.TestSpecification.Events.TestSpecificationDocumentType");
     // The trailing "Accessors" number is passed through unchanged, and nothing here checks or
     // computes it. It must stay paired with this export, so do not copy it between methods.
-    exportSlots[exportIndex] = CachingStub0.CreateExportDefinition(definition, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554621));
-    // The array is returned as-is. Callers receive the same instance that was filled above.
-    return exportDefinitions;
+    return new ExportDefinition[1]
+    {
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", "Metadata", metadata, "Accessors", 33554621))
+    };
   }
 
   /// <summary>
