@@ -197,9 +197,9 @@ internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Com
   dictionary.Add("CommandLineArguments", "openDocument {0}");
   dictionary.Add("AutoCreatesProject", false);
   dictionary.Add("CanEditInProject", true);
-  // CanEditInProjectAtReadiness, UserAddable and UserCreatableAtReadiness are enum values stored
-  // by their integer, so the casts keep the enum type in the boxed metadata.
-  dictionary.Add("CanEditInProjectAtReadiness", (NationalInstruments.Core.CodeReadiness)0);
+  // CanEditInProjectAtReadiness, UserAddable and UserCreatableAtReadiness are enum values, so the
+  // boxed metadata keeps the enum type.
+  dictionary.Add("CanEditInProjectAtReadiness", NationalInstruments.Core.CodeReadiness.Alpha);
   // Each image entry embeds a cached copy of the resource at the pack URI. The URI and the payload
   // must be replaced together when the icon changes.
   dictionary.Add("SmallImage", "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<CachedImage Uri=\"pack://application:,,,/NationalInstruments.FlexLogger.Core;component/Resources/Screen_16x16.png\"><![CDATA[iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAAXNSR0IArs4c6QAAAARnQU1BAACxjwv8YQUAAAAJcEhZcwAADsMAAA7DAcdvqGQAAACkSURBVDhPY6AUMIKIzLzi/2AeiWD6pF5GJiibFPAASoMBqQYsANqqCKThhqAbsACIN0CYGACkORHo3flAtgJECNUAsAIgDcKFYBEEQNacABGCAJgByAr2A/EBIDYEYpBTcWoGAXAsgACagg9ADHLFBqDmD7g0A+UYYdGIVQEQgMIEBLDJoUQjVgVAABLHJUcdgDUlgpxGrBipCQkDDLwBFAIGBgD8jUA31vATWwAAAABJRU5ErkJggg==]]></CachedImage>");
@@ -215,8 +215,8 @@ internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Com
   // forms of "no palette image".
   dictionary.Add("PaletteImageResourcePath", null);
   dictionary.Add("UserCreatable", true);
-  dictionary.Add("UserAddable", (NationalInstruments.SourceModel.Envoys.UserAddableState)0);
-  dictionary.Add("UserCreatableAtReadiness", (NationalInstruments.Core.CodeReadiness)0);
+  dictionary.Add("UserAddable", NationalInstruments.SourceModel.Envoys.UserAddableState.Hidden);
+  dictionary.Add("UserCreatableAtReadiness", NationalInstruments.Core.CodeReadiness.Alpha);
   dictionary.Add("CreateNewCommandParent", null);
   dictionary.Add("ProvidesOverlayHelp", false);
   dictionary.Add("Localizable", false);

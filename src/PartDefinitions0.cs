@@ -259,7 +259,7 @@ public static class PartDefinitions0
     {
         // CodeReadiness is written as a cast number, not a named member. It therefore binds to
         // whichever CodeReadiness member has that number. If that enum is renumbered, this entry
-        // changes meaning with no compile error. The same holds for bt, dh and fb below.
+        // changes meaning with no compile error. The same holds for dh and fb below.
         return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("CodeReadiness", (NationalInstruments.Core.CodeReadiness)3), "PartType", 33554632), (System.IntPtr)(delegate*<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ImportDefinition>>)(&ImportsDefinitions0.qm), (System.IntPtr)(delegate*<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition>>)(&ExportsDefinitions0.jm));
     }
     public static unsafe System.ComponentModel.Composition.Primitives.ComposablePartDefinition bk()
@@ -300,9 +300,7 @@ public static class PartDefinitions0
     }
     public static unsafe System.ComponentModel.Composition.Primitives.ComposablePartDefinition bt()
     {
-        // The cast number follows the same rule as bj: renumbering the CodeReadiness enum changes
-        // this entry silently.
-        return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("CodeReadiness", (NationalInstruments.Core.CodeReadiness)0), "PartType", 33554664), (System.IntPtr)(delegate*<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ImportDefinition>>)(&ImportsDefinitions0.qp), (System.IntPtr)(delegate*<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition>>)(&ExportsDefinitions0.jw));
+        return CachingStub0.CreatePartDefinition(StandardDictionaryGeneratorStub.c("Metadata", StandardDictionaryGeneratorStub.b("CodeReadiness", NationalInstruments.Core.CodeReadiness.Alpha), "PartType", 33554664), (System.IntPtr)(delegate*<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ImportDefinition>>)(&ImportsDefinitions0.qp), (System.IntPtr)(delegate*<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition>>)(&ExportsDefinitions0.jw));
     }
     public static unsafe System.ComponentModel.Composition.Primitives.ComposablePartDefinition bu()
     {
